@@ -1,0 +1,22 @@
+using UnityEngine.UI;
+using UnityEngine;
+
+public class MouseBtnDown : MonoBehaviour {
+    public GameObject MouseX;
+    public GameObject MouseY;
+    Text txtMX;
+    Text txtMY;
+
+    void Start() {
+        txtMX = MouseX.gameObject.GetComponent<Text>();
+        txtMY = MouseY.gameObject.GetComponent<Text>();
+    }
+
+    void Update() {
+        if (Input.GetMouseButtonDown(0)) {
+            Vector3 pos = Input.mousePosition;
+            txtMX.text = pos.x.ToString();
+            txtMY.text = pos.y.ToString();
+        }
+    }
+}
