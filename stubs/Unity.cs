@@ -4,7 +4,7 @@ using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
 
-var objects = Enumerable.Range(0, 4).Select(i => new GameObject(new Text())).ToArray();
+var objects = Enumerable.Range(0, 4).Select(_ => new GameObject(new Text())).ToArray();
 MonoBehaviour[] scripts = {
     new MousePos { MouseX = objects[0], MouseY = objects[1] },
     new MouseBtnDown { MouseX = objects[2], MouseY = objects[3] }
